@@ -125,9 +125,8 @@ namespace GarsaNix
             if (text.IndexOf(".") != -1)
             {
                 string decimals = text.Substring(text.IndexOf("."));
-                // The substring keeps the dot, so "1.234" still accepts another digit and from
-                // "1.2345" only backspace (8) gets through.
-                if (decimals.Length > 4)
+                // The substring keeps the dot, so from "1.234" only backspace (8) gets through.
+                if (decimals.Length > 3)
                     if (e.KeyChar != 8)
                         e.Handled = true;
             }
