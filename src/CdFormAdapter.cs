@@ -116,17 +116,19 @@ namespace GarsaNix
             if (tbox is null)
                 return;
 
-            keyNumber(e, tbox.Text);
+            // The key replaces the selection at the caret, so it is judged on the text it lands in.
+            keyNumber(e, tbox.Text.Remove(tbox.SelectionStart, tbox.SelectionLength), tbox.SelectionStart);
         }
 
-        private void keyNumber(KeyPressEventArgs e, string text)
+        private void keyNumber(KeyPressEventArgs e, string text, int caret)
         {
+            string typed = text.Insert(caret, e.KeyChar.ToString());
             //小数点位数判断
-            if (text.IndexOf(".") != -1)
+            if (typed.IndexOf(".") != -1)
             {
-                string decimals = text.Substring(text.IndexOf("."));
-                // The substring keeps the dot, so from "1.234" only backspace (8) gets through.
-                if (decimals.Length > 3)
+                string decimals = typed.Substring(typed.IndexOf("."));
+                // The substring keeps the dot, so a key that makes a fourth decimal is refused; backspace (8) gets through.
+                if (decimals.Length > 4)
                     if (e.KeyChar != 8)
                         e.Handled = true;
             }
@@ -153,7 +155,7 @@ namespace GarsaNix
                         bool success1 = false;//表示添加了此KeyPress事件的字符之后的字符串
 
                         success = float.TryParse(text, out f);//判定当前是否存在小数点
-                        success1 = float.TryParse(text + e.KeyChar.ToString(), out f1);//判定按键之后是否存在小数点
+                        success1 = float.TryParse(typed, out f1);//判定按键之后是否存在小数点
 
                         if (!success1)
                         {

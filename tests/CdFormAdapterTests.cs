@@ -37,9 +37,10 @@ namespace GarsaNix.Tests
             return tb;
         }
 
-        private static bool IsRefused(TextBox tb, string text, char key)
+        private static bool IsRefused(TextBox tb, string text, char key, int start = -1, int length = 0)
         {
             tb.Text = text;
+            tb.Select(start < 0 ? text.Length : start, length);
             KeyPressEventArgs e = new KeyPressEventArgs(key);
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb, new object[] { e });
             return e.Handled;
@@ -70,6 +71,10 @@ namespace GarsaNix.Tests
             Assert.False(IsRefused(tb, "1.23", '4'));
             Assert.True(IsRefused(tb, "1.234", '5'));
             Assert.False(IsRefused(tb, "1.234", '\b'));
+            // The key lands at the caret in place of the selection.
+            Assert.False(IsRefused(tb, "1.234", '5', 0, 5));
+            Assert.False(IsRefused(tb, "1.234", '5', 1));
+            Assert.True(IsRefused(tb, "12345", '.', 1));
         }
 
         [Fact]
