@@ -135,7 +135,7 @@ namespace GarsaNix
             try
             {
                 //获取按键的Ascii码
-                int a = (int)e.KeyChar;
+                int a = e.KeyChar;
                 //48-57为数字0-9的Ascii码  
                 //46为小数点
                 //8为退格键
@@ -150,16 +150,15 @@ namespace GarsaNix
                     // and the result does not.
                     if (text.Length > 0)
                     {
-                        float f = 0, f1 = 0;
-                        bool success = false;//表示当前不存在小数点
-                        bool success1 = false;//表示添加了此KeyPress事件的字符之后的字符串
+                        bool textParses = false;//表示当前不存在小数点
+                        bool typedParses = false;//表示添加了此KeyPress事件的字符之后的字符串
 
-                        success = float.TryParse(text, out f);//判定当前是否存在小数点
-                        success1 = float.TryParse(typed, out f1);//判定按键之后是否存在小数点
+                        textParses = float.TryParse(text, out _);//判定当前是否存在小数点
+                        typedParses = float.TryParse(typed, out _);//判定按键之后是否存在小数点
 
-                        if (!success1)
+                        if (!typedParses)
                         {
-                            if (success)
+                            if (textParses)
                                 e.Handled = true;
                             else
                                 e.Handled = false;
